@@ -1,0 +1,11 @@
+namespace DAL.Models
+{
+    /// <summary>
+    /// Numbers are implicit, so Yes is 0 and reordering changes stored values.
+    /// </summary>
+    public enum PrototypeType
+    {
+        Yes,
+        No,
+    }
+}
