@@ -10,9 +10,9 @@ namespace DAL.Models
         SeatingInBase = (1 << 1),
         LED = (1 << 2),
         Orientation = (1 << 3),
-        Drift = ((1 << 1) | (1 << 3) | (1 << 4)),
+        Drift = (1 << 4),
         /// <summary>
-        /// Combined with Drift, the masks cover bits 0 to 4, so TestedAndReady equals 31.
+        /// Only the five step bits (0 to 4) together equal TestedAndReady, which is 31.
         /// </summary>
         TestedAndReady = (FirmwareUpdated | SeatingInBase | LED | Orientation | Drift),
     }

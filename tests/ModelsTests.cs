@@ -27,13 +27,14 @@ namespace DAL.Tests
         [InlineData(typeof(SensorSetQAStatusType), 1L)]
         public void AllStepsMakeTestedAndReadyAndOneClearedStepDoesNot(Type type, long ready)
         {
-            // A sensor set's one step is TestedAndReady itself.
+            // A sensor set's one step is TestedAndReady itself; every other step is one bit of its own.
             var steps = Enum.GetNames(type).Except(new[] { "None", "TestedAndReady" })
                 .Select(name => Convert.ToInt64(Enum.Parse(type, name))).DefaultIfEmpty(ready).ToList();
 
             Assert.Equal(ready, Convert.ToInt64(Enum.Parse(type, "TestedAndReady")));
             Assert.Equal(ready, steps.Aggregate(0L, (status, step) => status | step));
             Assert.All(steps, step => Assert.NotEqual(ready, ready & ~step));
+            Assert.All(steps, step => Assert.Equal(0L, step & (step - 1)));
         }
     }
 }
